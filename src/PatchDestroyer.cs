@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class PatchDestroyer : MonoBehaviour
+{
+	public static string Tag = "PatchDestroyer";
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class TankBullet : MonoBehaviour
+{
+	public static string Tag = "TankBullet";
+}

@@ -23,6 +23,7 @@ Console.WriteLine("player health " + player.GetComponent<PlayerController>().hea
 var ads = new GameObject().AddComponent<HeyzapController>();
 ads.SendMessage("Start");
 ads.PresentInterstitialAds();
+ads.PresentInterstitialAds();
 ads.PresentRewardedVideoAds();
 ads.PresentRewardedVideoAds();
 ads.ShowBanner();

@@ -73,9 +73,7 @@ public class HeyzapController : MonoBehaviour
 	{
 		if (Input.GetKeyUp(KeyCode.Escape))
 		{
-			if(HeyzapAds.onBackPressed()){
-				PresentInterstitialAds();
-			} else {
+			if(!HeyzapAds.onBackPressed()){
 				Application.Quit();
 			}
 		}
